@@ -25,8 +25,14 @@ namespace PracticeProject.ViewModels
         public ViewModelClass()
         {
             // Must run before XDocument.Load, which reads the reader this call assigns. Manifest
-            // resource names join the default namespace and folder path with dots.
+            // resource names join the default namespace and folder path with dots. If it fails,
+            // the error has been shown and the list stays empty.
             LoadEmbeddedResource("PracticeProject.DataSources.Movies.xml");
+            if (_textStreamReader == null)
+            {
+                Movies = new ObservableCollection<ModelClass>();
+                return;
+            }
             var xdocumentTagsInfo = XDocument.Load(_textStreamReader);
             // Every element named Movies, at any depth, becomes one film. A missing Name gives
             // null; Genre and ReleaseDate must be present.
